@@ -9,6 +9,8 @@ public class FormUtil {
 	public static string GenComboOpt(string strList, string strValue) {
 		string strOpt;
 		strOpt = "";
+		foreach (string strItem in strList.Split(','))
+			strOpt = strOpt + "<option value=\"" + strItem + "\"" + (strItem == strValue ? " selected" : "") + ">" + strItem + "</option>";
 		return strOpt;
 	}
 	public static string GetFullOUPath(string strLDAPURL, string OUString) {

@@ -1,0 +1,2 @@
+create table TaskType (ParentType text, TaskType text);
+create table Task (TaskType text);
