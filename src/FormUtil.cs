@@ -14,9 +14,6 @@ public class FormUtil {
 		return strOpt;
 	}
 	public static string GetFullOUPath(string strLDAPURL, string OUString) {
-		string str;
-		str = strLDAPURL;
-		str = str + "/" + OUString;
-		return str;
+		return strLDAPURL + "/" + OUString;
 	}
 }
